@@ -16,6 +16,8 @@ namespace MethodClass
 
 		public static string AccessSecret;
 
+		public static string ApiUrl;
+
 		private const string IMG_URL = "imgUrl";
 
 		private const string TOKEN = "token";
@@ -48,7 +50,7 @@ namespace MethodClass
 			global::java.util.HashMap hashMap = new global::java.util.HashMap();
 			((global::java.util.Map)hashMap).put((object)ACCESS_KEY, (object)accessKey);
 			((global::java.util.Map)hashMap).put((object)ACCESS_SECRET, (object)accessSecret);
-			string text = "https://ai.invoice-ocr.example/s/api/getAccessToken";
+			string text = ApiUrl + "/getAccessToken";
 			string result = dalvatroGet(text, hashMap);
 			return result;
 		}
@@ -228,7 +230,7 @@ namespace MethodClass
 					// failed GET that returned an empty string. The catch below then turns this
 					// into the exception message.
 					string str = new global::java.lang.StringBuilder().append(jSONObject.getJSONObject("data").get("access_token")).append("").toString();
-					string httpUrl = "https://ai.invoice-ocr.example/s/api/ocr/invoice";
+					string httpUrl = ApiUrl + "/ocr/invoice";
 					global::java.io.File file = null;
 					// An empty path means no file part is sent. A null path is not equal to "" and
 					// creates a File from null.
@@ -262,6 +264,7 @@ namespace MethodClass
 		{
 			AccessKey = "";
 			AccessSecret = "";
+			ApiUrl = "https://ai.invoice-ocr.example/s/api";
 		}
 	}
 }

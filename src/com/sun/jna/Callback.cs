@@ -15,6 +15,11 @@ namespace com.sun.jna
 		[Signature("Ljava/util/List<Ljava/lang/String;>;")]
 		public static readonly List FORBIDDEN_NAMES;
 
+		static Callback()
+		{
+			FORBIDDEN_NAMES = Arrays.asList("hashCode", "equals", "toString");
+		}
+
 		[HideFromJava]
 		public static class __Fields
 		{

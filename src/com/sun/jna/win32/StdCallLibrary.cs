@@ -12,6 +12,11 @@ namespace com.sun.jna.win32
 
 		public static readonly FunctionMapper FUNCTION_MAPPER;
 
+		static StdCallLibrary()
+		{
+			FUNCTION_MAPPER = new StdCallFunctionMapper();
+		}
+
 		[HideFromJava]
 		public static class __Fields
 		{

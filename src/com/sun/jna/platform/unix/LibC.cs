@@ -14,6 +14,11 @@ namespace com.sun.jna.platform.unix
 
 		public static readonly LibC INSTANCE;
 
+		static LibC()
+		{
+			INSTANCE = (LibC)Native.load(NAME, global::ikvm.@internal.ClassLiteral<LibC>.Value);
+		}
+
 		[HideFromJava]
 		public static class __Fields
 		{
