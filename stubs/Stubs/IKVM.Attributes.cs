@@ -6,13 +6,7 @@ namespace IKVM.Attributes
 {
 	public enum Modifiers
 	{
-		Public = 0x0001,
-		Private = 0x0002,
-		Protected = 0x0004,
-		Static = 0x0008,
-		Final = 0x0010,
-		Interface = 0x0200,
-		Abstract = 0x0400
+		Final = 0x0010
 	}
 
 	public sealed class LineNumberTableAttribute : Attribute

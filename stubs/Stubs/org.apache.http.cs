@@ -196,6 +196,7 @@ namespace org.apache.http.impl.client
 			}
 		}
 
+		/// <summary>Nothing stays open: each execute disposes its own System.Net.Http client.</summary>
 		public void close()
 		{
 		}
