@@ -61,9 +61,18 @@ namespace Tests
 		}
 
 		[Fact]
-		public void MissingFileReturnsEmpty()
+		public void NullForUnusedSourcesIsAccepted()
 		{
-			Assert.Equal("", Api.GetResult("", "", Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png")));
+			Assert.Equal("http://img.test/a.png", JsonDocument.Parse(Api.GetResult("http://img.test/a.png", null, null)).RootElement.GetProperty("data").GetProperty("imgUrl").GetString());
+		}
+
+		[Fact]
+		public void FailedRequestsReturnTheMessage()
+		{
+			string missing = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			Assert.Contains(missing, Api.GetResult("", "", missing));
+			server.StopAsync().GetAwaiter().GetResult();
+			Assert.StartsWith("Connection refused", Api.GetResult("http://img.test/a.png", "", ""));
 		}
 	}
 }

@@ -113,6 +113,7 @@ namespace MethodClass
 					throw;
 				}
 				global::java.lang.Throwable.instancehelper_printStackTrace(ex2);
+				throw;
 			}
 			finally
 			{
@@ -152,8 +153,7 @@ namespace MethodClass
 				global::java.lang.StringBuffer stringBuffer = new global::java.lang.StringBuffer();
 				if (httpParams != null)
 				{
-					// Keys and values are appended without URL encoding, so a secret containing
-					// "&", "=" or spaces changes the query string.
+					// Values are URL-encoded in UTF-8, so a secret may hold "&", "=" or spaces.
 					stringBuffer.append("?");
 					global::java.util.Iterator iterator = httpParams.keySet().iterator();
 					while (iterator.hasNext())
@@ -161,7 +161,7 @@ namespace MethodClass
 						string text2 = (string)iterator.next();
 						stringBuffer.append(text2);
 						stringBuffer.append("=");
-						stringBuffer.append((string)httpParams.get(text2));
+						stringBuffer.append(global::java.net.URLEncoder.encode((string)httpParams.get(text2), "UTF-8"));
 						stringBuffer.append("&");
 					}
 				}
@@ -185,6 +185,7 @@ namespace MethodClass
 					throw;
 				}
 				global::java.lang.Throwable.instancehelper_printStackTrace(ex2);
+				throw;
 			}
 			finally
 			{
@@ -218,23 +219,21 @@ namespace MethodClass
 		{
 			try
 			{
-				string imgUrl = _imgUrl;
-				string imgBase = _imgBase64;
+				string imgUrl = _imgUrl == null ? "" : _imgUrl;
+				string imgBase = _imgBase64 == null ? "" : _imgBase64;
 				// Only compares against the empty string; a null key is still treated as set. The
 				// static constructor starts both keys at "".
 				if (AccessKey != "" && AccessSecret != "")
 				{
 					string token = GetToken(AccessKey, AccessSecret);
 					com.alibaba.fastjson.JSONObject jSONObject = com.alibaba.fastjson.JSON.parseObject(token);
-					// Throws if the token reply is not JSON or lacks "data", for example after a
-					// failed GET that returned an empty string. The catch below then turns this
-					// into the exception message.
+					// Throws if the token reply is not JSON or lacks "data", for example when the
+					// key is refused. The catch below then turns this into the exception message.
 					string str = new global::java.lang.StringBuilder().append(jSONObject.getJSONObject("data").get("access_token")).append("").toString();
 					string httpUrl = ApiUrl + "/ocr/invoice";
 					global::java.io.File file = null;
-					// An empty path means no file part is sent. A null path is not equal to "" and
-					// creates a File from null.
-					if (_filePath != "")
+					// An empty or null path means no file part is sent.
+					if (_filePath != null && _filePath != "")
 					{
 						file = new global::java.io.File(_filePath);
 					}
