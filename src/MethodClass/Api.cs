@@ -77,7 +77,7 @@ namespace MethodClass
 			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(30000).setConnectTimeout(30000).setConnectionRequestTimeout(30000)
 				.build();
 			global::org.apache.http.client.methods.HttpPost httpPost = new global::org.apache.http.client.methods.HttpPost(httpUrl);
-			httpPost.setProtocolVersion(global::org.apache.http.HttpVersion.bjo);
+			httpPost.setProtocolVersion(global::org.apache.http.HttpVersion.HTTP_1_1);
 			try
 			{
 				global::org.apache.http.entity.mime.MultipartEntityBuilder multipartEntityBuilder = global::org.apache.http.entity.mime.MultipartEntityBuilder.create();
@@ -94,7 +94,7 @@ namespace MethodClass
 						string text2 = (string)iterator.next();
 						// Each form field is sent as a text part with its own content type. The
 						// file part, if present, is added first under the name "file".
-						multipartEntityBuilder.addPart(text2, new global::org.apache.http.entity.mime.content.StringBody((string)httpParams.get(text2), global::org.apache.http.entity.ContentType.create("multipart/form-data", global::org.apache.http.Consts.bfl)));
+						multipartEntityBuilder.addPart(text2, new global::org.apache.http.entity.mime.content.StringBody((string)httpParams.get(text2), global::org.apache.http.entity.ContentType.create("multipart/form-data", global::org.apache.http.Consts.UTF_8)));
 					}
 				}
 				global::org.apache.http.HttpEntity entity = multipartEntityBuilder.build();

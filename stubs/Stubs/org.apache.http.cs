@@ -15,7 +15,7 @@ namespace org.apache.http
 	public sealed class HttpVersion
 	{
 		/// <summary>HTTP/1.1.</summary>
-		public static readonly HttpVersion bjo = new HttpVersion(new Version(1, 1));
+		public static readonly HttpVersion HTTP_1_1 = new HttpVersion(new Version(1, 1));
 
 		internal readonly Version version;
 
@@ -28,7 +28,7 @@ namespace org.apache.http
 	public static class Consts
 	{
 		/// <summary>UTF-8.</summary>
-		public static readonly Encoding bfl = new UTF8Encoding(false);
+		public static readonly Encoding UTF_8 = new UTF8Encoding(false);
 	}
 
 	/// <summary>A message body; Content is what System.Net.Http sends or received.</summary>
