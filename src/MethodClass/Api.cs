@@ -51,7 +51,7 @@ namespace MethodClass
 			((global::java.util.Map)hashMap).put((object)ACCESS_KEY, (object)accessKey);
 			((global::java.util.Map)hashMap).put((object)ACCESS_SECRET, (object)accessSecret);
 			string text = ApiUrl + "/getAccessToken";
-			string result = dalvatroGet(text, hashMap);
+			string result = DoGet(text, hashMap);
 			return result;
 		}
 
@@ -67,7 +67,7 @@ namespace MethodClass
 			2, 98, 135, 98
 		})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string dalvatroPost(string httpUrl, global::java.util.Map httpParams, global::java.io.File file)
+		private static string DoPost(string httpUrl, global::java.util.Map httpParams, global::java.io.File file)
 		{
 			string text = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
@@ -142,7 +142,7 @@ namespace MethodClass
 		})]
 		[Signature("(Ljava/lang/String;Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;)Ljava/lang/String;")]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private static string dalvatroGet(string httpUrl, global::java.util.Map httpParams)
+		private static string DoGet(string httpUrl, global::java.util.Map httpParams)
 		{
 			string text = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
@@ -241,7 +241,7 @@ namespace MethodClass
 					((global::java.util.Map)hashMap).put((object)IMG_URL, (object)imgUrl);
 					((global::java.util.Map)hashMap).put((object)IMG_BASE_64, (object)imgBase);
 					((global::java.util.Map)hashMap).put((object)TOKEN, (object)str);
-					string result = dalvatroPost(httpUrl, hashMap, file);
+					string result = DoPost(httpUrl, hashMap, file);
 					return result;
 				}
 				return "AccessKey和AccessSecret不能为空";
