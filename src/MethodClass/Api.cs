@@ -71,10 +71,8 @@ namespace MethodClass
 		{
 			string text = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
-			// 30000 ms applies to the socket read, the connect and the pool lease alike. It uses
-			// literals rather than the SO_TIMEOUT constants, so editing those constants has no
-			// effect here.
-			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(30000).setConnectTimeout(30000).setConnectionRequestTimeout(30000)
+			// The same timeout applies to the socket read, the connect and the pool lease alike.
+			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(SO_TIMEOUT_DATA).setConnectTimeout(SO_TIMEOUT_DATA).setConnectionRequestTimeout(SO_TIMEOUT_DATA)
 				.build();
 			global::org.apache.http.client.methods.HttpPost httpPost = new global::org.apache.http.client.methods.HttpPost(httpUrl);
 			httpPost.setProtocolVersion(global::org.apache.http.HttpVersion.HTTP_1_1);
@@ -146,7 +144,7 @@ namespace MethodClass
 		{
 			string text = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
-			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(30000).setConnectTimeout(30000).setConnectionRequestTimeout(30000)
+			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(SO_TIMEOUT).setConnectTimeout(SO_TIMEOUT).setConnectionRequestTimeout(SO_TIMEOUT)
 				.build();
 			try
 			{
