@@ -48,11 +48,9 @@ namespace MethodClass
 		private static string GetToken(string accessKey, string accessSecret)
 		{
 			global::java.util.HashMap hashMap = new global::java.util.HashMap();
-			((global::java.util.Map)hashMap).put((object)ACCESS_KEY, (object)accessKey);
-			((global::java.util.Map)hashMap).put((object)ACCESS_SECRET, (object)accessSecret);
-			string text = ApiUrl + "/getAccessToken";
-			string result = DoGet(text, hashMap);
-			return result;
+			hashMap.put(ACCESS_KEY, accessKey);
+			hashMap.put(ACCESS_SECRET, accessSecret);
+			return DoGet(ApiUrl + "/getAccessToken", hashMap);
 		}
 
 		[Signature("(Ljava/lang/String;Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;Ljava/io/File;)Ljava/lang/String;")]
@@ -69,7 +67,7 @@ namespace MethodClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string DoPost(string httpUrl, global::java.util.Map httpParams, global::java.io.File file)
 		{
-			string text = string.Empty;
+			string responseBody = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
 			// The same timeout applies to the socket read, the connect and the pool lease alike.
 			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(SO_TIMEOUT_DATA).setConnectTimeout(SO_TIMEOUT_DATA).setConnectionRequestTimeout(SO_TIMEOUT_DATA)
@@ -89,19 +87,17 @@ namespace MethodClass
 					global::java.util.Iterator iterator = httpParams.keySet().iterator();
 					while (iterator.hasNext())
 					{
-						string text2 = (string)iterator.next();
+						string key = (string)iterator.next();
 						// Each form field is sent as a text part with its own content type. The
 						// file part, if present, is added first under the name "file".
-						multipartEntityBuilder.addPart(text2, new global::org.apache.http.entity.mime.content.StringBody((string)httpParams.get(text2), global::org.apache.http.entity.ContentType.create("multipart/form-data", global::org.apache.http.Consts.UTF_8)));
+						multipartEntityBuilder.addPart(key, new global::org.apache.http.entity.mime.content.StringBody((string)httpParams.get(key), global::org.apache.http.entity.ContentType.create("multipart/form-data", global::org.apache.http.Consts.UTF_8)));
 					}
 				}
-				global::org.apache.http.HttpEntity entity = multipartEntityBuilder.build();
-				httpPost.setEntity(entity);
+				httpPost.setEntity(multipartEntityBuilder.build());
 				httpPost.setConfig(requestConfig);
 				global::org.apache.http.client.methods.CloseableHttpResponse response = closeableHttpClient.execute(httpPost);
-				global::org.apache.http.HttpEntity entity2 = response.getEntity();
-				text = global::org.apache.http.util.EntityUtils.toString(entity2);
-				global::java.lang.System.@out.println("POST请求返回值：" + text);
+				responseBody = global::org.apache.http.util.EntityUtils.toString(response.getEntity());
+				global::java.lang.System.@out.println("POST请求返回值：" + responseBody);
 			}
 			catch (global::System.Exception ex)
 			{
@@ -125,7 +121,7 @@ namespace MethodClass
 					global::java.lang.Throwable.instancehelper_printStackTrace(ex4);
 				}
 			}
-			return text;
+			return responseBody;
 		}
 
 		[LineNumberTable(new byte[]
@@ -142,7 +138,7 @@ namespace MethodClass
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static string DoGet(string httpUrl, global::java.util.Map httpParams)
 		{
-			string text = string.Empty;
+			string responseBody = string.Empty;
 			global::org.apache.http.impl.client.CloseableHttpClient closeableHttpClient = global::org.apache.http.impl.client.HttpClients.createDefault();
 			global::org.apache.http.client.config.RequestConfig requestConfig = global::org.apache.http.client.config.RequestConfig.custom().setSocketTimeout(SO_TIMEOUT).setConnectTimeout(SO_TIMEOUT).setConnectionRequestTimeout(SO_TIMEOUT)
 				.build();
@@ -156,24 +152,23 @@ namespace MethodClass
 					global::java.util.Iterator iterator = httpParams.keySet().iterator();
 					while (iterator.hasNext())
 					{
-						string text2 = (string)iterator.next();
-						stringBuffer.append(text2);
+						string key = (string)iterator.next();
+						stringBuffer.append(key);
 						stringBuffer.append("=");
-						stringBuffer.append(global::java.net.URLEncoder.encode((string)httpParams.get(text2), "UTF-8"));
+						stringBuffer.append(global::java.net.URLEncoder.encode((string)httpParams.get(key), "UTF-8"));
 						stringBuffer.append("&");
 					}
 				}
-				string text3 = stringBuffer.toString();
+				string query = stringBuffer.toString();
 				// Drops the last character, which is the trailing "&" when parameters were added.
 				// With null params the buffer is empty, and substring(0, -1) throws, so callers
 				// must always pass a map.
-				string text4 = global::java.lang.String.instancehelper_substring(text3, 0, global::java.lang.String.instancehelper_length(text3) - 1);
-				global::org.apache.http.client.methods.HttpGet httpGet = new global::org.apache.http.client.methods.HttpGet(new global::java.lang.StringBuilder().append(httpUrl).append(text4).toString());
+				query = global::java.lang.String.instancehelper_substring(query, 0, global::java.lang.String.instancehelper_length(query) - 1);
+				global::org.apache.http.client.methods.HttpGet httpGet = new global::org.apache.http.client.methods.HttpGet(httpUrl + query);
 				httpGet.setConfig(requestConfig);
 				global::org.apache.http.client.methods.CloseableHttpResponse response = closeableHttpClient.execute(httpGet);
-				global::org.apache.http.HttpEntity entity = response.getEntity();
-				text = global::org.apache.http.util.EntityUtils.toString(entity);
-				global::java.lang.System.@out.println("GET请求返回值长度：" + (text == null ? 0 : text.Length));
+				responseBody = global::org.apache.http.util.EntityUtils.toString(response.getEntity());
+				global::java.lang.System.@out.println("GET请求返回值长度：" + (responseBody == null ? 0 : responseBody.Length));
 			}
 			catch (global::System.Exception ex)
 			{
@@ -197,7 +192,7 @@ namespace MethodClass
 					global::java.lang.Throwable.instancehelper_printStackTrace(ex4);
 				}
 			}
-			return text;
+			return responseBody;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -218,16 +213,16 @@ namespace MethodClass
 			try
 			{
 				string imgUrl = _imgUrl == null ? "" : _imgUrl;
-				string imgBase = _imgBase64 == null ? "" : _imgBase64;
+				string imgBase64 = _imgBase64 == null ? "" : _imgBase64;
 				// Only compares against the empty string; a null key is still treated as set. The
 				// static constructor starts both keys at "".
 				if (AccessKey != "" && AccessSecret != "")
 				{
-					string token = GetToken(AccessKey, AccessSecret);
-					com.alibaba.fastjson.JSONObject jSONObject = com.alibaba.fastjson.JSON.parseObject(token);
+					string tokenReply = GetToken(AccessKey, AccessSecret);
+					com.alibaba.fastjson.JSONObject tokenJson = com.alibaba.fastjson.JSON.parseObject(tokenReply);
 					// Throws if the token reply is not JSON or lacks "data", for example when the
 					// key is refused. The catch below then turns this into the exception message.
-					string str = new global::java.lang.StringBuilder().append(jSONObject.getJSONObject("data").get("access_token")).append("").toString();
+					string accessToken = new global::java.lang.StringBuilder().append(tokenJson.getJSONObject("data").get("access_token")).append("").toString();
 					string httpUrl = ApiUrl + "/ocr/invoice";
 					global::java.io.File file = null;
 					// An empty or null path means no file part is sent.
@@ -236,11 +231,10 @@ namespace MethodClass
 						file = new global::java.io.File(_filePath);
 					}
 					global::java.util.HashMap hashMap = new global::java.util.HashMap();
-					((global::java.util.Map)hashMap).put((object)IMG_URL, (object)imgUrl);
-					((global::java.util.Map)hashMap).put((object)IMG_BASE_64, (object)imgBase);
-					((global::java.util.Map)hashMap).put((object)TOKEN, (object)str);
-					string result = DoPost(httpUrl, hashMap, file);
-					return result;
+					hashMap.put(IMG_URL, imgUrl);
+					hashMap.put(IMG_BASE_64, imgBase64);
+					hashMap.put(TOKEN, accessToken);
+					return DoPost(httpUrl, hashMap, file);
 				}
 				return "AccessKey和AccessSecret不能为空";
 			}
